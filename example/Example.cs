@@ -1,5 +1,5 @@
-#:project ../001_DalvoRoNetCoreAutoPath
-#:project ../002_DalvoRoNetCoreAutoImplement
+#:project ../DalvoRo.NetCore.AutoPath
+#:project ../DalvoRo.NetCore.AutoImplement
 #:property Nullable=disable
 using System.Reflection;
 using DalvoRo.NetCore.AutoImplement;
