@@ -6,7 +6,7 @@ namespace DalvoRo.NetCore.AutoImplement
     /// Only classes may carry this marker; other targets fail compilation.
     /// </summary>
     [AttributeUsage(AttributeTargets.Class)]
-    public class CreateImpl : System.Attribute
+    public class CreateImpl : Attribute
     {
         public CreateImpl()
         {
